@@ -29,5 +29,8 @@ namespace ASP {
                 return ((ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
+        public override void Execute() {
+            Write(Model.Name);
+        }
     }
 }

@@ -1,0 +1,5 @@
+namespace SMS.BO {
+    public class StudentInfoBO {
+        public string Name { get; set; }
+    }
+}
